@@ -14,14 +14,12 @@ namespace VALVITRA_Kalib
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // A second argument, if given, overrides the stored language and must parse as a
-            // 16-bit integer. The first argument must always be present, because it is passed to
-            // the form.
+            // A second argument, if given, overrides the stored language for this run and must
+            // parse as a 16-bit Windows language id (1031 gives de-DE, 1033 en-US). The first
+            // argument is optional and not used by the form.
             if (args.Length > 1)
-                GlobaleVariablen.Sprache = Convert.ToInt16(args[1]);
-            else
-                GlobaleVariablen.Sprache = InsideVALVITRA.Properties.Settings.Default.Sprache;
-            Application.Run(new Form1(args[0]));
+                InsideVALVITRA.Properties.Settings.Default.Sprache = new System.Globalization.CultureInfo(Convert.ToInt16(args[1])).Name;
+            Application.Run(new Form1());
         }
     }
 }
