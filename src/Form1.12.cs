@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace InsideVALVITRA
@@ -63,8 +65,60 @@ namespace InsideVALVITRA
             if (ComPort.IsOpen)
                 ComPort.Close();
         }
-        private void verbindenToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void schreibeKalibrierdaten() { throw new NotImplementedException(); }
+        private void verbindenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            testeVerbindung();
+        }
+
+        /// <summary>
+        /// Kalibrierdaten in das EEPROM schreiben.
+        /// </summary>
+        private void schreibeKalibrierdaten()
+        {
+            pB_Kalib.Visible = true;
+            pB_Kalib.Value = 0;
+            pB_Kalib.PerformStep();
+            update_Kalibrierdaten();
+            try
+            {
+                if (!ComPort.IsOpen)
+                {
+                    ComPort.Open();
+                    Thread.Sleep(500);
+                }
+                pB_Kalib.PerformStep();
+                // Same handshake as the other blocks. The block is sent whole once the ready text
+                // has arrived.
+                ComPort.Write("set_EEKalibrierdaten\r");
+                ComPort.ReadTo("EMPFANGSBEREIT\r");
+                ComPort.Write(EE_ADC, 0, EE_ADC.Length);
+                string temp = ComPort.ReadTo("\r");
+                if (temp.Contains("Fehler"))
+                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                ComPort.Close();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.Message, "Verbindungsfehler");
+                pB_Verbindung.Image = InsideVALVITRA.Properties.Resources.COM_nichtVerbunden;
+                ComPort.Close();
+                pB_Kalib.Value = 0;
+                pB_Kalib.Visible = false;
+                return;
+            }
+
+            geaenderteKalibrierdaten = false;
+            btn_uebertrageKalibrierdaten.BackColor = SystemColors.Control;
+            if (!geaenderteMagnetdaten && !geaenderteUmpoldaten && !geaenderteKalibrierdaten && !geaenderteHaftkraftdaten && !geaenderteEinstellungsdaten)
+                btn_allesUebertragen.BackColor = SystemColors.Control;
+            tabPageKalibrierdaten.Text = tabPageKalibrierdaten.Text.Trim(new char[] { '*' });
+            btn_speichern.BackColor = Color.Red;
+            btn_speichern.Enabled = true;
+            pB_Kalib.PerformStep();
+            pB_Kalib.Value = 100;
+            pB_Kalib.Visible = false;
+            pB_Kalib.Value = 0;
+        }
         private void btn_leseAlleDaten_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btn_allesUebertragen_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
         private void btn_speichern_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
