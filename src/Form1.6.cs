@@ -27,10 +27,10 @@ namespace InsideVALVITRA
                 MessageBox.Show("Checksum-Fehler\r\n " + Checksumme.ToString() + " != " + EE_ADC[EE_ADC.Length - 1].ToString(), "Daten inkonsistent");
             else
             {
-                geaenderteUmpoldaten = false;
+                geaenderteKalibrierdaten = false;
                 btn_uebertrageKalibrierdaten.Enabled = true;
                 EE_ADC_gelesen = true;
-                btn_uebertrageUmpolprogramme.BackColor = SystemColors.Control;
+                btn_uebertrageKalibrierdaten.BackColor = SystemColors.Control;
                 // Transfer-all and save-to-file are enabled here only once all five blocks have
                 // been read.
                 if (EE_Einstellungen_gelesen && EE_ADC_gelesen && EE_Umpolprogramm_gelesen && EE_Haftkraft_gelesen && EE_Magnet_gelesen)
@@ -42,7 +42,7 @@ namespace InsideVALVITRA
                 // unsent changes.
                 if (!geaenderteMagnetdaten && !geaenderteUmpoldaten && !geaenderteKalibrierdaten && !geaenderteHaftkraftdaten && !geaenderteEinstellungsdaten)
                     btn_allesUebertragen.BackColor = SystemColors.Control;
-                tabPageUmpoldaten.Text = tabPageUmpoldaten.Text.Trim(new char[] { '*' });
+                tabPageKalibrierdaten.Text = tabPageKalibrierdaten.Text.Trim(new char[] { '*' });
 
                 // Each channel takes six bytes, high byte first: a 16-bit zero point, then a
                 // 32-bit gain in thousandths. The order is L1, L2, L3, U, I1, I2, so offsets 0 to
@@ -622,7 +622,7 @@ namespace InsideVALVITRA
             // and the '*' marker is trimmed from the tab title. Trim removes '*' only at the start
             // and end.
             geaenderteEinstellungsdaten = false;
-            btn_uebertrageUmpolprogramme.BackColor = SystemColors.Control;
+            btn_uebertrageEinstellungen.BackColor = SystemColors.Control;
             if (!geaenderteMagnetdaten && !geaenderteUmpoldaten && !geaenderteKalibrierdaten && !geaenderteHaftkraftdaten && !geaenderteEinstellungsdaten)
                 btn_allesUebertragen.BackColor = SystemColors.Control;
             tabPageEinstellungsdaten.Text = tabPageEinstellungsdaten.Text.Trim(new char[] { '*' });
