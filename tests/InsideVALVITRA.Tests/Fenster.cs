@@ -64,8 +64,22 @@ namespace InsideVALVITRA.Tests
             return typeof(Form1).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, argumente);
         }
 
+        /// <summary>Shows a tab page, as a user's click on its title does.</summary>
+        public void Tab(string seite)
+        {
+            Feld<TabControl>("tabControl1").SelectedTab = Feld<TabPage>(seite);
+            Application.DoEvents();
+        }
+
+        public string Text(string feld)
+        {
+            return Feld<Control>(feld).Text;
+        }
+
         public void Klick(string knopf)
         {
+            // After a closed message box the window is enabled again only once its messages ran.
+            Warte(100);
             Feld<Button>(knopf).PerformClick();
             Application.DoEvents();
         }
