@@ -24,8 +24,8 @@ namespace InsideVALVITRA.Tests
         public readonly List<string> Meldungen = new List<string>();
         private readonly System.Windows.Forms.Timer schliesser = new System.Windows.Forms.Timer();
 
-        /// <summary>Called with each dialog that opens; returns true when it handled it.</summary>
-        public Func<Form, bool> Dialog;
+        /// <summary>The path the next file dialog is answered with.</summary>
+        public string Dateiname;
 
         public Fenster()
         {
@@ -42,7 +42,14 @@ namespace InsideVALVITRA.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (f == Form || !f.Visible) continue;
-                if (Dialog != null && Dialog(f)) continue;
+                if (Dateiname != null && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                {
+                    // Mono's file dialog: the editable combo box holds the file name.
+                    f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = Dateiname;
+                    Dateiname = null;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    continue;
+                }
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Meldungen.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
                 f.Close();
