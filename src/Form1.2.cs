@@ -113,6 +113,12 @@ namespace InsideVALVITRA
             KKT.Enabled     = false;
 
             //-----------------------------------------------------------
+            // Konfigurationsblätter in 1/100 Zoll drucken
+            //-----------------------------------------------------------
+            foreach (System.Drawing.Printing.PrintDocument blatt in new System.Drawing.Printing.PrintDocument[] { printKofigblatt756Deutsch, printKofigblatt756Englisch, printKofigblatt757Deutsch, printKofigblatt757Englisch })
+                blatt.PrintController = new DruckSteuerung();
+
+            //-----------------------------------------------------------
             // INUSG EEProm
             //-----------------------------------------------------------
             String[] args = System.Environment.GetCommandLineArgs();

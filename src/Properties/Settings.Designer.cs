@@ -14,6 +14,17 @@ namespace InsideVALVITRA.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono writes a setting that was never set as an empty value, so each one is set to its
+        /// own value before the settings are saved.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty einstellung in this.Properties)
+                this[einstellung.Name] = this[einstellung.Name];
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("de-DE")]
         public string Sprache
