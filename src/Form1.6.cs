@@ -555,6 +555,8 @@ namespace InsideVALVITRA
         /// </summary>
         void AddText(RichTextBox rtb, string txt, Color col)
         {
+            // A lone "\r" ends a line on Windows only; Mono's box needs the platform's new line.
+            txt = txt.Replace("\r", Environment.NewLine);
             int start = rtb.TextLength;
             rtb.AppendText(txt);
             rtb.Select(start, txt.Length);

@@ -94,9 +94,9 @@ namespace Geraet
                 case "set_EEHKDaten": Empfange("hk"); break;
                 case "set_EEKalibrierdaten": Empfange("kalib"); break;
                 case "set_EEPromSpeichern":
+                    Ereignis(EEPROM_WRITE);
                     foreach (var d in Datei)
                         File.WriteAllBytes(d.Value, Block[d.Key]);
-                    Ereignis(EEPROM_WRITE);
                     Antwort("OK\r");
                     break;
                 case "set_MAG": magnetisiert = true; Ereignis(MAG); Antwort("OK\r"); break;
