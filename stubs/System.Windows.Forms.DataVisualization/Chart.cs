@@ -121,7 +121,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             double min = werte.Count > 0 ? werte.Min() : 0.0;
             double max = werte.Count > 0 ? werte.Max() : 1.0;
             if (!double.IsNaN(achse.Minimum)) min = achse.Minimum;
-            if (max <= min) max = min + 1.0;
+            if (max <= min)
+            {
+                max += 1.0;
+                if (double.IsNaN(achse.Minimum)) min -= 1.0;
+            }
             double schritt = achse.MajorGrid.Interval;
             if (double.IsNaN(schritt) || schritt <= 0 || (max - min) / schritt > 40)
             {
