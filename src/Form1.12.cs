@@ -123,14 +123,26 @@ namespace InsideVALVITRA
         }
         #region Alle Daten
         /// <summary>
-        /// Shows a tab without the redraw that a tab change starts; the update_ methods read and
-        /// fill only the groups that are visible, that is, on the tab shown.
+        /// Runs each step with its block's tab shown, since the update_ methods read and fill only
+        /// the groups that are visible; the tab changes start no redraw. pB_Alle shows the progress,
+        /// and the tab shown before comes back at the end.
         /// </summary>
-        private void zeigeTab(TabPage seite)
+        private void blockweise(params (TabPage seite, Action schritt)[] schritte)
         {
+            TabPage aktuell = tabControl1.SelectedTab;
+            pB_Alle.Visible = true;
+            for (int i = 0; i < schritte.Length; i++)
+            {
+                pB_Alle.Value = 100 * i / schritte.Length;
+                noUpdate = true;
+                tabControl1.SelectedTab = schritte[i].seite;
+                noUpdate = false;
+                schritte[i].schritt();
+            }
             noUpdate = true;
-            tabControl1.SelectedTab = seite;
+            tabControl1.SelectedTab = aktuell;
             noUpdate = false;
+            pB_Alle.Visible = false;
         }
 
         /// <summary>
@@ -140,28 +152,9 @@ namespace InsideVALVITRA
         {
             if (!testeVerbindung())
                 return;
-            TabPage aktuell = tabControl1.SelectedTab;
-            pB_Alle.Visible = true;
-            pB_Alle.Value = 0;
-            zeigeTab(tabPageEinstellungsdaten);
-            leseEinstellungen();
-            pB_Alle.Value = 20;
-            zeigeTab(tabPageMagnetdaten);
-            leseMagnetdaten();
-            pB_Alle.Value = 35;
-            zeigeTab(tabPageUmpoldaten);
-            leseUmpolprogramme();
-            pB_Alle.Value = 50;
-            zeigeTab(tabPageHK);
-            leseHK();
-            pB_Alle.Value = 65;
-            zeigeTab(tabPageKalibrierdaten);
-            leseKalibrierdaten();
-            pB_Alle.Value = 80;
-            leseEventdaten();
-            zeigeTab(aktuell);
-            pB_Alle.Value = 100;
-            pB_Alle.Visible = false;
+            blockweise((tabPageEinstellungsdaten, leseEinstellungen), (tabPageMagnetdaten, leseMagnetdaten),
+                       (tabPageUmpoldaten, leseUmpolprogramme), (tabPageHK, leseHK),
+                       (tabPageKalibrierdaten, leseKalibrierdaten), (tabPageKalibrierdaten, leseEventdaten));
         }
 
         /// <summary>
@@ -177,26 +170,9 @@ namespace InsideVALVITRA
                 MessageBox.Show("Konfiguration passt nicht zum angeschlossenen Gerät/\r\n Configuration inappropriate for the connected device", "Fehler/Error");
                 return;
             }
-            TabPage aktuell = tabControl1.SelectedTab;
-            pB_Alle.Visible = true;
-            pB_Alle.Value = 0;
-            zeigeTab(tabPageEinstellungsdaten);
-            schreibeEinstellungen();
-            pB_Alle.Value = 20;
-            zeigeTab(tabPageMagnetdaten);
-            schreibeMagnetdaten();
-            pB_Alle.Value = 40;
-            zeigeTab(tabPageUmpoldaten);
-            schreibeUmpolprogramme();
-            pB_Alle.Value = 60;
-            zeigeTab(tabPageHK);
-            schreibeHK();
-            pB_Alle.Value = 80;
-            zeigeTab(tabPageKalibrierdaten);
-            schreibeKalibrierdaten();
-            zeigeTab(aktuell);
-            pB_Alle.Value = 100;
-            pB_Alle.Visible = false;
+            blockweise((tabPageEinstellungsdaten, schreibeEinstellungen), (tabPageMagnetdaten, schreibeMagnetdaten),
+                       (tabPageUmpoldaten, schreibeUmpolprogramme), (tabPageHK, schreibeHK),
+                       (tabPageKalibrierdaten, schreibeKalibrierdaten));
         }
 
         /// <summary>
@@ -278,10 +254,7 @@ namespace InsideVALVITRA
         private void btn_ADC_Null_Click(object sender, EventArgs e)
         {
             if (sendeBefehl("set_ADC_Null"))
-            {
-                zeigeTab(tabPageKalibrierdaten);
-                leseKalibrierdaten();
-            }
+                blockweise((tabPageKalibrierdaten, leseKalibrierdaten));
         }
         #endregion
 
@@ -333,18 +306,9 @@ namespace InsideVALVITRA
         /// </summary>
         private void btn_speicherDatei_Click(object sender, EventArgs e)
         {
-            TabPage aktuell = tabControl1.SelectedTab;
-            zeigeTab(tabPageEinstellungsdaten);
-            update_Einstellungen();
-            zeigeTab(tabPageMagnetdaten);
-            update_Magnetedaten();
-            zeigeTab(tabPageUmpoldaten);
-            update_Umpoldaten();
-            zeigeTab(tabPageHK);
-            update_HK();
-            zeigeTab(tabPageKalibrierdaten);
-            update_Kalibrierdaten();
-            zeigeTab(aktuell);
+            blockweise((tabPageEinstellungsdaten, update_Einstellungen), (tabPageMagnetdaten, update_Magnetedaten),
+                       (tabPageUmpoldaten, update_Umpoldaten), (tabPageHK, update_HK),
+                       (tabPageKalibrierdaten, update_Kalibrierdaten));
 
             saveFileDialogCFG.Filter = "Konfiguration (*.cfg)|*.cfg";
             saveFileDialogCFG.FileName = "VALVITRA_" + tB_Geraetenummer.Text.Trim() + ".cfg";
@@ -392,20 +356,9 @@ namespace InsideVALVITRA
             }
             tB_DateiName.Text = openFileDialogCFG.FileName;
 
-            TabPage aktuell = tabControl1.SelectedTab;
-            zeigeTab(tabPageEinstellungsdaten);
-            update_tB_cB_Einstellungen();
-            zeigeTab(tabPageMagnetdaten);
-            update_tB_cB_Magnetdaten();
-            zeigeTab(tabPageUmpoldaten);
-            noUpdate = true;
-            update_tB_cB_Umpoldaten();
-            noUpdate = false;
-            zeigeTab(tabPageHK);
-            update_tB_HK();
-            zeigeTab(tabPageKalibrierdaten);
-            update_tB_cB_Kalibrierdaten();
-            zeigeTab(aktuell);
+            blockweise((tabPageEinstellungsdaten, update_tB_cB_Einstellungen), (tabPageMagnetdaten, update_tB_cB_Magnetdaten),
+                       (tabPageUmpoldaten, zeigeUmpoldaten), (tabPageHK, update_tB_HK),
+                       (tabPageKalibrierdaten, update_tB_cB_Kalibrierdaten));
 
             geaenderteEinstellungsdaten = geaenderteMagnetdaten = geaenderteUmpoldaten = geaenderteHaftkraftdaten = geaenderteKalibrierdaten = true;
             foreach (TabPage seite in new TabPage[] { tabPageEinstellungsdaten, tabPageMagnetdaten, tabPageUmpoldaten, tabPageHK, tabPageKalibrierdaten })
@@ -436,6 +389,15 @@ namespace InsideVALVITRA
             }
             umpolprogramm = quelle;
             update_Umpoldaten();
+            zeigeUmpoldaten();
+        }
+
+        /// <summary>
+        /// Shows the reversal programs of EE_Umpolprogramm without the redraw that filling the
+        /// fields starts; update_tB_cB_Umpoldaten draws the diagram itself.
+        /// </summary>
+        private void zeigeUmpoldaten()
+        {
             noUpdate = true;
             update_tB_cB_Umpoldaten();
             noUpdate = false;
