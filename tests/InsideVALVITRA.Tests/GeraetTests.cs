@@ -24,7 +24,7 @@ namespace InsideVALVITRA.Tests
                 f.Tab("tabPageMagnetdaten");
                 f.Klick("btn_leseMagnetdaten");
                 Assert.Equal("110", f.Text("tB_Magnetspannung"));
-                System.IO.File.WriteAllText("/tmp/meld.txt", f.Feld<byte[]>("EE_Magnet")[2] + " " + f.Feld<byte[]>("EE_Magnet")[3] + " en=" + f.Feld<Button>("btn_leseMagnetdaten").Enabled + " form=" + f.Form.Enabled + " canselect=" + f.Feld<Button>("btn_leseMagnetdaten").CanSelect); Assert.Equal("1000", f.Text("tB_Pulszeit"));
+                Assert.Equal("1000", f.Text("tB_Pulszeit"));
                 f.Tab("tabPageUmpoldaten");
                 f.Klick("btn_leseUmpolprogramme");
                 Assert.Equal("800", f.Text("tB_Impulslaenge_Max"));
