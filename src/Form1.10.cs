@@ -43,7 +43,8 @@ namespace InsideVALVITRA
 			// The title gap is twice the font size plus 5. At 14 pt that is 14*2+5 = 33 units.
 			drucky += Convert.ToInt32(f.Size)*2+5;
 			g1.DrawString("Configuration sheet VALVITRA 757", f, Brushes.Black, rl,drucky);
-			g1.DrawImage(InsideVALVITRA.Properties.Resources.zenlalio2,rr2,drucky);
+			using(Image logo = InsideVALVITRA.Properties.Resources.zenlalio2)
+				g1.DrawImage(logo,rr2,drucky);
 			drucky += Convert.ToInt32(f.Size)*2;
 			
 			f = new Font("Arial", 11, FontStyle.Regular);
@@ -683,6 +684,7 @@ namespace InsideVALVITRA
 
 			// Only the last font assigned to f is disposed here.
 			f.Dispose();
+			blackPen.Dispose();
 		}
 	}
 }

@@ -73,8 +73,8 @@ namespace InsideVALVITRA
                     L1.Name = "L1"; L2.Name = "L2"; L3.Name = "L3";
 
                     // Items.Clear resets SelectedIndex to -1, so the index is saved first and
-                    // restored afterwards. The restored value must be -1 or below the new item
-                    // count (4 here), or the setter throws.
+                    // restored afterwards. An index beyond the shorter list (4 items here, 3 for
+                    // OUT5-6) is not restored and stays -1, since the setter would throw.
                     int index;
                     index = cB_Fkt_Out1_4.SelectedIndex;
                     cB_Fkt_Out1_4.Items.Clear();
@@ -82,7 +82,7 @@ namespace InsideVALVITRA
                     cB_Fkt_Out1_4.Items.Insert(1, "RM HK");
                     cB_Fkt_Out1_4.Items.Insert(2, "MAG1-4 MAG OK");
                     cB_Fkt_Out1_4.Items.Insert(3, "-");
-                    cB_Fkt_Out1_4.SelectedIndex = index;
+                    cB_Fkt_Out1_4.SelectedIndex = index < cB_Fkt_Out1_4.Items.Count ? index : -1;
 
                     index = cB_Fkt_Out5_6.SelectedIndex;
                     cB_Fkt_Out5_6.Items.Clear();
@@ -90,7 +90,7 @@ namespace InsideVALVITRA
                     cB_Fkt_Out5_6.Items.Insert(0, "MAG OK & DEMAG");
                     cB_Fkt_Out5_6.Items.Insert(1, "(Puls)MAG OK & DEMAG ENDE");
                     cB_Fkt_Out5_6.Items.Insert(2, "Fan");
-                    cB_Fkt_Out5_6.SelectedIndex = index;
+                    cB_Fkt_Out5_6.SelectedIndex = index < cB_Fkt_Out5_6.Items.Count ? index : -1;
 
                     chB_Freigabe.Enabled = true;
                     chB_Abtippen.Enabled = true;
@@ -388,10 +388,13 @@ namespace InsideVALVITRA
             // for a new path.
             process.Start();
 
-            process.WaitForExit();
             StreamReader results = process.StandardOutput;
+            // The output is read before waiting, or a program filling the pipe would never exit.
             // Returns only standard output; error output is not captured.
-            return results.ReadToEnd();
+            string ausgabe = results.ReadToEnd();
+            process.WaitForExit();
+            process.Dispose();
+            return ausgabe;
         }
 
         protected override void Dispose(bool disposing)

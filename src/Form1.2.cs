@@ -354,8 +354,8 @@ namespace InsideVALVITRA
             // count equals the program number.
             umpolprogramm                           =   Umpolprogramm1;
             Umpolprogramm1.Abklingform              =   ABKLINGFORM.LINEAR;
-            Umpolprogramm1.AnzahlImpulse            =   7;
-            Umpolprogramm1.AnzahlImpulseBerechn     =   7;
+            Umpolprogramm1.AnzahlImpulse            =   1;
+            Umpolprogramm1.AnzahlImpulseBerechn     =   1;
             Umpolprogramm1.ImpulslaengeMax          =   800;
             Umpolprogramm1.ImpulslaengeMin          =   200;
             Umpolprogramm1.Pausenzeit               =   0;

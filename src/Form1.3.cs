@@ -279,7 +279,7 @@ namespace InsideVALVITRA
             EE_Einstellungen[idx++] = (byte)(byte)BasisEinstellungen.Funktion_OUT1_4;
             // Byte 62, bits 0..7: Freigabe, Abtippen, MAG_Dauersignal, USGn_plus_1_OK,
             // USGn_plus_1_MAG_OK, MAG_doppelt, DEMAG_doppelt, Kalib.
-            EE_Einstellungen[idx] |= (byte)((byte)BasisEinstellungen.Freigabe | ((byte)BasisEinstellungen.Abtippen<<1) | ((byte)BasisEinstellungen.MAG_Dauersignal<<2) | ((byte)BasisEinstellungen.USGn_plus_1_OK << 3) | ((byte)BasisEinstellungen.USGn_plus_1_MAG_OK << 4) | ((byte)BasisEinstellungen.MAG_doppelt << 5) | ((byte)BasisEinstellungen.DEMAG_doppelt << 6) | ((byte)BasisEinstellungen.Kalib << 7));
+            EE_Einstellungen[idx] = (byte)((byte)BasisEinstellungen.Freigabe | ((byte)BasisEinstellungen.Abtippen<<1) | ((byte)BasisEinstellungen.MAG_Dauersignal<<2) | ((byte)BasisEinstellungen.USGn_plus_1_OK << 3) | ((byte)BasisEinstellungen.USGn_plus_1_MAG_OK << 4) | ((byte)BasisEinstellungen.MAG_doppelt << 5) | ((byte)BasisEinstellungen.DEMAG_doppelt << 6) | ((byte)BasisEinstellungen.Kalib << 7));
             idx = 64;
             // 16-bit values are written high byte first, e.g. 400 V gives 0x01 0x90 at bytes 64
             // and 65.
@@ -296,7 +296,7 @@ namespace InsideVALVITRA
             EE_Einstellungen[idx++] = (byte)BasisEinstellungen.OBTempWarn;
             idx = 80;
             // Byte 80, bits 0..2: Zurueckregeln, AutoMAG, AutoDEMAG.
-            EE_Einstellungen[idx++] |= (byte)((byte)BasisEinstellungen.Zurueckregeln | ((byte)BasisEinstellungen.AutoMAG <<1) | ((byte)BasisEinstellungen.AutoDEMAG <<2));
+            EE_Einstellungen[idx++] = (byte)((byte)BasisEinstellungen.Zurueckregeln | ((byte)BasisEinstellungen.AutoMAG <<1) | ((byte)BasisEinstellungen.AutoDEMAG <<2));
 
             idx = 84;
             EE_Einstellungen[idx++] = (byte)((BasisEinstellungen.SafetyHK >> 8) & 0xff);

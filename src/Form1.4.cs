@@ -155,8 +155,8 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_L1.Null & 0xFF);
             c++;
-            // The cast to UInt32 truncates toward zero, e.g. 1.2345 becomes 1234.
-            u32EE = (UInt32)(kalib_L1.MBE * 1000);
+            // Rounded to whole thousandths, e.g. 1.001 becomes 1001.
+            u32EE = (UInt32)Math.Round(kalib_L1.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);
@@ -170,7 +170,7 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_L2.Null & 0xFF);
             c++;
-            u32EE = (UInt32)(kalib_L2.MBE * 1000);
+            u32EE = (UInt32)Math.Round(kalib_L2.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);
@@ -184,7 +184,7 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_L3.Null & 0xFF);
             c++;
-            u32EE = (UInt32)(kalib_L3.MBE * 1000);
+            u32EE = (UInt32)Math.Round(kalib_L3.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);
@@ -198,7 +198,7 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_U.Null & 0xFF);
             c++;
-            u32EE = (UInt32)(kalib_U.MBE * 1000);
+            u32EE = (UInt32)Math.Round(kalib_U.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);
@@ -212,7 +212,7 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_I1.Null & 0xFF);
             c++;
-            u32EE = (UInt32)(kalib_I1.MBE * 1000);
+            u32EE = (UInt32)Math.Round(kalib_I1.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);
@@ -226,7 +226,7 @@ namespace InsideVALVITRA
             c++;
             EE_ADC[c] = (byte)(kalib_I2.Null & 0xFF);
             c++;
-            u32EE = (UInt32)(kalib_I2.MBE * 1000);
+            u32EE = (UInt32)Math.Round(kalib_I2.MBE * 1000);
             EE_ADC[c] = (byte)((u32EE >> 24) & 0xFF);
             c++;
             EE_ADC[c] = (byte)((u32EE >> 16) & 0xFF);

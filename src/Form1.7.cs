@@ -132,7 +132,7 @@ namespace InsideVALVITRA
 
                 chart_UMP.ChartAreas[0].AxisY.MajorGrid.Enabled = true;
 
-                if (cB_Regelungsmodus.SelectedIndex == 2)
+                if (cB_UMP_Regelungsmodus.SelectedIndex == 2)
                     chart_UMP.ChartAreas[0].AxisY.Title = "I/A";
                 else
                     chart_UMP.ChartAreas[0].AxisY.Title = "U/V";

@@ -54,7 +54,8 @@ namespace InsideVALVITRA
             y_offset += Convert.ToInt32(f.Size) * 2 + 5;
             g.DrawString("Configuration sheet VALVITRA 756", f, b, (float)(offset), (float)(y_offset));
             // The logo shares the title row and is placed at the third value column.
-            g.DrawImage(Resources.zenlalio2, (float)(ixdalin_x), (float)(y_offset));
+            using (Image logo = Resources.zenlalio2)
+                g.DrawImage(logo, (float)(ixdalin_x), (float)(y_offset));
             y_offset += Convert.ToInt32(f.Size) * 2;
             f = new Font("Arial", 11, FontStyle.Regular);
             // A nonzero LI.Freigabe marks the sheet as "Original" and, further down, selects the
@@ -925,6 +926,7 @@ namespace InsideVALVITRA
                 }
             }
             f.Dispose();
+            pen.Dispose();
         }
     }
 }

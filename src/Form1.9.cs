@@ -51,7 +51,8 @@ namespace InsideVALVITRA
             y += (int)(f.Size * 2) + 5;
             g.DrawString("Konfigurationsblatt VALVITRA 757", f, b, x1, y);
 
-            g.DrawImage(InsideVALVITRA.Properties.Resources.zenlalio2, x4, y);
+            using (Image logo = InsideVALVITRA.Properties.Resources.zenlalio2)
+                g.DrawImage(logo, x4, y);
 
             y += (int)(f.Size * 2);
 
@@ -792,6 +793,7 @@ namespace InsideVALVITRA
             }
 
             f.Dispose();
+            pen1.Dispose();
         }
         #endregion
     }

@@ -1274,6 +1274,7 @@ namespace InsideVALVITRA
             // 
             resources.ApplyResources(this.tB_Zurueck16, "tB_Zurueck16");
             this.tB_Zurueck16.Name = "tB_Zurueck16";
+            this.tB_Zurueck16.Leave += new System.EventHandler(this.textBoxCheckforDouble_Leave);
             // 
             // label70
             // 

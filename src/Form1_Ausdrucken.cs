@@ -52,7 +52,8 @@ namespace InsideVALVITRA
             g.DrawString("Konfigurationsblatt VALVITRA 756", myFont, brush, x1, y);
             // The logo is drawn at the title's y in the x4 column, so it sits level with the title
             // text.
-            g.DrawImage(global::InsideVALVITRA.Properties.Resources.zenlalio2, x4, y);
+            using (Image logo = global::InsideVALVITRA.Properties.Resources.zenlalio2)
+                g.DrawImage(logo, x4, y);
 
             // 14 * 2 = 28 below the title; the font changes only after this step, so the step
             // still uses the 14 pt size.
@@ -811,6 +812,7 @@ namespace InsideVALVITRA
                 }
             }             
             myFont.Dispose();
+            p.Dispose();
         }
     }
 }

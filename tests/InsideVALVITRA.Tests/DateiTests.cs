@@ -36,6 +36,12 @@ namespace InsideVALVITRA.Tests
                 Assert.Equal("Kalibrierung / Monitor*", f.Text("tabPageKalibrierdaten"));
                 Assert.True(f.Feld<bool>("geaenderteKalibrierdaten"));
                 Assert.Equal(Color.Yellow, f.Feld<Button>("btn_allesUebertragen").BackColor);
+                // Reading the calibration data keeps the other blocks' marks.
+                f.Tab("tabPageKalibrierdaten");
+                f.Klick("btn_leseKalibrierdaten");
+                Assert.Equal("Kalibrierung / Monitor", f.Text("tabPageKalibrierdaten"));
+                Assert.True(f.Feld<bool>("geaenderteUmpoldaten"));
+                Assert.EndsWith("*", f.Text("tabPageUmpoldaten"));
 
                 f.Klick("btn_allesUebertragen");
                 Assert.Equal("Einstellungen", f.Text("tabPageEinstellungsdaten"));

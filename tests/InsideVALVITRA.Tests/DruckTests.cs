@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace InsideVALVITRA.Tests
@@ -43,6 +44,15 @@ namespace InsideVALVITRA.Tests
                 Bitmap ohneNummer = Seite(f, handler);
                 Assert.InRange(Unterschiede(mitNummer, ohneNummer), 30, 2000);
             }
+        }
+
+        [Fact]
+        public void Programmierprogramm_mit_langer_Ausgabe_wird_abgewartet()
+        {
+            // More output than a pipe holds (64 KiB), as a verbose flasher writes.
+            var lauf = Task.Run(() => Form1.ShellExecute("/bin/sh", "-c \"yes | head -c 200000\""));
+            Assert.True(lauf.Wait(30000));
+            Assert.Equal(200000, lauf.Result.Length);
         }
     }
 }

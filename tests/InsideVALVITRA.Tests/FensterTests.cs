@@ -15,6 +15,8 @@ namespace InsideVALVITRA.Tests
                 Assert.Equal("Magnetdaten", f.Text("tabPageMagnetdaten"));
                 Assert.False(f.Feld<Button>("btn_allesUebertragen").Enabled);
                 Assert.Equal(400, f.Feld<VALVITRA_Einstellungen>("BasisEinstellungen").Nennspannung);
+                // Each default reversal program has as many pulses as its number.
+                Assert.Equal(1, f.Feld<Umpolprogamm>("Umpolprogramm1").AnzahlImpulse);
             }
         }
 

@@ -118,5 +118,42 @@ namespace InsideVALVITRA.Tests
                 Assert.Equal("750", f.Text("tB_Pulszeit"));
             }
         }
+
+        [Fact]
+        public void Abgewaehlte_Optionen_werden_im_Block_geloescht()
+        {
+            using (var f = new Fenster())
+            {
+                // IO settings released, device data (which clears the whole block) hidden.
+                f.Setze("SW_Freigabe1", (byte)0x10);
+                f.Rufe("verwalteFreigabe");
+                f.Tab("tabPageEinstellungsdaten");
+                f.Feld<CheckBox>("chB_MAG_doppelt").Checked = true;
+                f.Feld<CheckBox>("chB_AutoMag").Checked = true;
+                f.Rufe("update_Einstellungen");
+                f.Feld<CheckBox>("chB_MAG_doppelt").Checked = false;
+                f.Feld<CheckBox>("chB_AutoMag").Checked = false;
+                f.Rufe("update_Einstellungen");
+                byte[] block = f.Feld<byte[]>("EE_Einstellungen");
+                Assert.Equal(0, block[62] & 0x20);
+                Assert.Equal(0, block[80] & 0x02);
+            }
+        }
+
+        [Fact]
+        public void Wechsel_von_757_auf_756_mit_hoher_Ausgangsfunktion()
+        {
+            using (var f = new Fenster())
+            {
+                using (var g = new Geraet("2.0.0"))
+                    f.Klick("btn_Verbindung");
+                f.Feld<ComboBox>("cB_Fkt_Out1_4").SelectedIndex = 5;
+                f.Feld<ComboBox>("cB_Fkt_Out5_6").SelectedIndex = 4;
+                using (var g = new Geraet())
+                    f.Klick("btn_Verbindung");
+                Assert.Equal("VALVITRA Monitor 756", f.Form.Text);
+                Assert.Empty(f.Meldungen.FindAll(m => m.StartsWith("Verbindungsfehler")));
+            }
+        }
     }
 }
