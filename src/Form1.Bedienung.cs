@@ -94,9 +94,9 @@ namespace InsideVALVITRA
                 ComPort.Write("set_EEKalibrierdaten\r");
                 ComPort.ReadTo("EMPFANGSBEREIT\r");
                 ComPort.Write(EE_ADC, 0, EE_ADC.Length);
-                string temp = ComPort.ReadTo("\r");
-                if (temp.Contains("Fehler"))
-                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                string antwort = ComPort.ReadTo("\r");
+                if (antwort.Contains("Fehler"))
+                    MessageBox.Show(antwort, "Fehler beim Schreiben");
                 ComPort.Close();
             }
             catch (Exception er)

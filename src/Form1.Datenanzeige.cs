@@ -143,12 +143,12 @@ namespace InsideVALVITRA
 				}
 
 				#region Magnetdaten Textboxen mit Daten füllen
-				int m2;
+				int akt_Magnet;
 				// If nothing is selected, the first magnet is shown, and the selection is written
 				// back at the end.
-				if (cB_Magnet.SelectedIndex < 0) m2 = 1;
-				else m2 = cB_Magnet.SelectedIndex + 1;
-				zuweisenMagnet(m2);
+				if (cB_Magnet.SelectedIndex < 0) akt_Magnet = 1;
+				else akt_Magnet = cB_Magnet.SelectedIndex + 1;
+				zuweisenMagnet(akt_Magnet);
 				// A stored enum value with no matching list entry makes SelectedIndex throw. The
 				// message is shown, and the fields after the failing one are left unchanged.
 				try
@@ -197,9 +197,9 @@ namespace InsideVALVITRA
 					MessageBox.Show("Undefinierte Variable(n)/Undefined Value(s)\r\n (" + ex.Message + ")", "Fehler/Error");
 				}
 				#endregion
-				// The selection is set only after the fields are filled. Here m2 is 1-based and
-				// the combo index is 0-based.
-				cB_Magnet.SelectedIndex = m2 - 1;
+				// The selection is set only after the fields are filled. Here akt_Magnet is 1-based
+				// and the combo index is 0-based.
+				cB_Magnet.SelectedIndex = akt_Magnet - 1;
 			}
 		}
 
@@ -239,13 +239,13 @@ namespace InsideVALVITRA
 				// Unlike the magnet path, this writes the default selection to the combo box
 				// before reading.
 				if (cB_Umpolprogramm.SelectedIndex < 0) cB_Umpolprogramm.SelectedIndex = 0;
-				int up = cB_Umpolprogramm.SelectedIndex + 1;
+				int akt_Programm = cB_Umpolprogramm.SelectedIndex + 1;
 				// ptr carries over between programs. Each program uses 15 bytes (10 data bytes
 				// plus 5 padding), so 16 programs occupy bytes 0..239.
 				umpolprogramm = Umpolprogramm1;
-				for (int up2 = 1; up2 <= 16; up2++)
+				for (int p = 1; p <= 16; p++)
 				{
-					zuweisenUmpolprogramm(up2);
+					zuweisenUmpolprogramm(p);
 					// Only the low nibble holds the decay form.
 					umpolprogramm.Abklingform = (ABKLINGFORM)(EE_Umpolprogramm[ptr++] & 0x0F);
 					// The flag byte is read here and advanced only on the line that reads the
@@ -278,8 +278,8 @@ namespace InsideVALVITRA
 				}
 
 				#region Umpolprogrammdaten Textboxen mit Daten füllen
-				// up is 1-based because it was taken from the combo index plus one.
-				zuweisenUmpolprogramm(up);
+				// akt_Programm is 1-based because it was taken from the combo index plus one.
+				zuweisenUmpolprogramm(akt_Programm);
 				try
 				{
 					if (gB_UMP.Visible == true)

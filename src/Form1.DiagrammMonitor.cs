@@ -63,7 +63,7 @@ namespace InsideVALVITRA
                 idemag = umpolprogramm.AnzahlImpulse - 1;
             }
             int demagstart = 0;
-            int analogeomatrix = 0;
+            int demagEnde = 0;
             while (idemag < umpolprogramm.AnzahlImpulse)
             {
                 // Neodymium magnets get a single pulse whose height scales with the programme
@@ -115,15 +115,15 @@ namespace InsideVALVITRA
                         // Records the end of the last pulse drawn at or above amin; pulses that
                         // fall below the regulation minimum do not extend the reported programme
                         // time.
-                        analogeomatrix = demagstart;
+                        demagEnde = demagstart;
                     }
                 }
                 idemag++;
             }
             // Closing the blue series at the last valid sample and again at the next full second
             // returns the trace to zero and lines the X axis up with the 1 s grid.
-            DEMAG.Points.AddXY(analogeomatrix / 1000.0, 0.0 );
-            DEMAG.Points.AddXY(Math.Ceiling(analogeomatrix / 1000.0), 0.0 );
+            DEMAG.Points.AddXY(demagEnde / 1000.0, 0.0 );
+            DEMAG.Points.AddXY(Math.Ceiling(demagEnde / 1000.0), 0.0 );
 
                 chart_UMP.ChartAreas[0].AxisX.Crossing = 0.0;
                 chart_UMP.ChartAreas[0].AxisX.Title = "t/s";
@@ -146,7 +146,7 @@ namespace InsideVALVITRA
                 chart_UMP.Series.Add(LinieMinusSpannung);
                 // Total programme time in seconds, derived from the sample count at 1 ms per
                 // sample.
-                tB_UmpZeit.Text = (analogeomatrix / 1000.0).ToString("0.0");
+                tB_UmpZeit.Text = (demagEnde / 1000.0).ToString("0.0");
                 chart_UMP.ChartAreas[0].RecalculateAxesScale();
             }
         #endregion
@@ -158,16 +158,16 @@ namespace InsideVALVITRA
             if (noUpdate) return;
             if (sender is TextBox)
             {
-                TextBox tmp = (TextBox)sender;
-                tmp.BackColor = SystemColors.Window;
+                TextBox tb = (TextBox)sender;
+                tb.BackColor = SystemColors.Window;
                 try
                 {
                     // A non-numeric entry marks the box red and stops here, so neither the magnet
                     // data nor the diagram is recomputed from bad input.
-                    Convert.ToDouble(tmp.Text);
+                    Convert.ToDouble(tb.Text);
                 } catch
                 {
-                    tmp.BackColor = System.Drawing.Color.Red;
+                    tb.BackColor = System.Drawing.Color.Red;
                     return;
                 }
             }

@@ -339,8 +339,8 @@ namespace InsideVALVITRA
             {
                 try
                 {
-                    string RetValFromDOS = ShellExecute(installPfad, "-w I:\\Elektronik\\Software\\VALVITRAMonitor\\Sonderkonfigurationen\\756\\Flashen\\Safety.txt -v -g -z [VCC]");
-                    MessageBox.Show(RetValFromDOS, "Flashing");
+                    string ausgabe = ShellExecute(installPfad, "-w I:\\Elektronik\\Software\\VALVITRAMonitor\\Sonderkonfigurationen\\756\\Flashen\\Safety.txt -v -g -z [VCC]");
+                    MessageBox.Show(ausgabe, "Flashing");
                     // The path is stored only after the flasher started and returned output.
                     Properties.Settings.Default.instPfadSafetyFlashProg = installPfad;
                     Properties.Settings.Default.Save();

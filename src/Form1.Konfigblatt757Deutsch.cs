@@ -220,19 +220,19 @@ namespace InsideVALVITRA
             }
 
             y += (int)(f.Size / 2 + f.Size);
-            // tmp holds the top of the overexcitation rows. Each magnet's block resets y to this
-            // point, so all four magnets share the same two rows in their own columns.
-            int tmp = y;
+            // yGemerkt holds the top of the overexcitation rows. Each magnet's block resets y to
+            // this point, so all four magnets share the same two rows in their own columns.
+            int yGemerkt = y;
 
 
             // header makes sure the row labels are drawn only once, by the first magnet whose
             // block is printed. Magnet4 is checked last, so it does not need to set the flag.
             bool header = false;
             // A magnet's overexcitation is printed only when both the time and the percentage are
-            // non-zero. If no magnet qualifies, y stays at tmp and no rows are added.
+            // non-zero. If no magnet qualifies, y stays at yGemerkt and no rows are added.
             if ((Magnet1.Uebererregung.Zeit != 0.0) && (Magnet1.Uebererregung.Prozent != 0))
             {
-                y = tmp + (int)(f.Size / 2 + f.Size);
+                y = yGemerkt + (int)(f.Size / 2 + f.Size);
                 g.DrawString("- Übererregung", f, b, x1 + 5, y);
                 g.DrawString(Magnet1.Uebererregung.Prozent.ToString() + "%", f, b, x2, y);
                 y += (int)(f.Size / 2 + f.Size);
@@ -247,7 +247,7 @@ namespace InsideVALVITRA
 
                 if ((Magnet2.Uebererregung.Zeit != 0.0) && (Magnet2.Uebererregung.Prozent != 0))
                 {
-                    y = tmp + (int)(f.Size / 2 + f.Size);
+                    y = yGemerkt + (int)(f.Size / 2 + f.Size);
                     if (!header)
                         g.DrawString("- Übererregung", f, b, x1 + 5, y);
 
@@ -260,7 +260,7 @@ namespace InsideVALVITRA
                 }
                 if ((Magnet3.Uebererregung.Zeit != 0.0) && (Magnet3.Uebererregung.Prozent != 0))
                 {
-                    y = tmp + (int)(f.Size / 2 + f.Size);
+                    y = yGemerkt + (int)(f.Size / 2 + f.Size);
                     if (!header)
                         g.DrawString("- Übererregung", f, b, x1 + 5, y);
                     g.DrawString(Magnet3.Uebererregung.Prozent.ToString() + "%", f, b, x4, y);
@@ -273,7 +273,7 @@ namespace InsideVALVITRA
                 }
                 if ((Magnet4.Uebererregung.Zeit != 0.0) && (Magnet4.Uebererregung.Prozent != 0))
                 {
-                    y = tmp + (int)(f.Size / 2 + f.Size);
+                    y = yGemerkt + (int)(f.Size / 2 + f.Size);
                     if (!header)
                         g.DrawString("- Übererregung", f, b, x1 + 5, y);
 
@@ -344,7 +344,7 @@ namespace InsideVALVITRA
             //Eingänge
             y += (int)(f.Size * 3);
             // Saves the top of the terminal lists so the level table can start at the same height.
-            tmp = y;
+            yGemerkt = y;
 
             f = new Font("Arial", 9, FontStyle.Bold);
             g.DrawString("Eingänge X3", f, b, x1, y);
@@ -606,10 +606,10 @@ namespace InsideVALVITRA
             g.DrawString(cB_Fkt_Out5_6.Text, f, b, x2 - 100, y);
 
             #region Haftkraftstufen
-            // Going back to tmp, the y saved at the start of the X3 inputs, draws the level table
-            // in the right-hand column (x4) beside the input and output lists instead of below
-            // them.
-            y = tmp;
+            // Going back to yGemerkt, the y saved at the start of the X3 inputs, draws the level
+            // table in the right-hand column (x4) beside the input and output lists instead of
+            // below them.
+            y = yGemerkt;
             f = new Font("Arial", 9, FontStyle.Bold);
             g.DrawString("Haftkraftstufen", f, b, x4, y);
 

@@ -62,10 +62,10 @@ namespace InsideVALVITRA
 			f = new Font("Arial", 9, FontStyle.Bold);
 			// The device number is the 16 bytes at offsets 20 to 35 of EE_Einstellungen, decoded
 			// as UTF-8. Any unused bytes in that range are decoded and drawn along with the text.
-			string sBayernummer = Encoding.UTF8.GetString(EE_Einstellungen, 20, 16);
+			string sGeraetenummer = Encoding.UTF8.GetString(EE_Einstellungen, 20, 16);
 			g1.DrawString("Device number", f, Brushes.Black, rl,drucky);
 			f = new Font("Arial", 9, FontStyle.Regular);
-			g1.DrawString(sBayernummer, f, Brushes.Black, rr,drucky);
+			g1.DrawString(sGeraetenummer, f, Brushes.Black, rr,drucky);
 
 			f = new Font("Arial", 9, FontStyle.Bold);
 			// The section gap is three times the font size. At 9 pt that is 27 units.

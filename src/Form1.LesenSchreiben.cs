@@ -604,10 +604,10 @@ namespace InsideVALVITRA
                 Thread.Sleep(100);
                 ComPort.ReadTo("EMPFANGSBEREIT\r");
                 ComPort.Write(EE_Einstellungen, 0, EE_Einstellungen.Length);
-                string temp = ComPort.ReadTo("\r");
+                string antwort = ComPort.ReadTo("\r");
                 // A reply containing "Fehler" is only shown. The steps after the try still run.
-                if (temp.Contains("Fehler"))
-                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                if (antwort.Contains("Fehler"))
+                    MessageBox.Show(antwort, "Fehler beim Schreiben");
                 ComPort.Close();
             }
             catch (Exception er)
@@ -675,9 +675,9 @@ namespace InsideVALVITRA
                 ComPort.Write("set_EEMagnetdaten\r");
                 ComPort.ReadTo("EMPFANGSBEREIT\r");
                 ComPort.Write(EE_Magnet, 0, EE_Magnet.Length);
-                string temp = ComPort.ReadTo("\r");
-                if (temp.Contains("Fehler"))
-                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                string antwort = ComPort.ReadTo("\r");
+                if (antwort.Contains("Fehler"))
+                    MessageBox.Show(antwort, "Fehler beim Schreiben");
                 ComPort.Close();
             }
             catch (Exception er)
@@ -738,9 +738,9 @@ namespace InsideVALVITRA
                 Thread.Sleep(100);
                 ComPort.ReadTo("EMPFANGSBEREIT\r");
                 ComPort.Write(EE_Umpolprogramm, 0, EE_Umpolprogramm.Length);
-                string temp = ComPort.ReadTo("\r");
-                if (temp.Contains("Fehler"))
-                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                string antwort = ComPort.ReadTo("\r");
+                if (antwort.Contains("Fehler"))
+                    MessageBox.Show(antwort, "Fehler beim Schreiben");
                 ComPort.Close();
             }
             catch (Exception er)
@@ -798,9 +798,9 @@ namespace InsideVALVITRA
                 ComPort.Write("set_EEHKDaten\r");
                 ComPort.ReadTo("EMPFANGSBEREIT\r");
                 ComPort.Write(EE_Haftkraft, 0, EE_Haftkraft.Length);
-                string temp = ComPort.ReadTo("\r");
-                if (temp.Contains("Fehler"))
-                    MessageBox.Show(temp, "Fehler beim Schreiben");
+                string antwort = ComPort.ReadTo("\r");
+                if (antwort.Contains("Fehler"))
+                    MessageBox.Show(antwort, "Fehler beim Schreiben");
                 ComPort.Close();
             }
             catch (Exception er)

@@ -321,7 +321,7 @@ namespace InsideVALVITRA
         private void update_Magnetedaten()
         {
             int idx, akt_Meßteil, checksumme;
-            uint dummy;
+            uint verstaerkung;
             try
             {
                 this.Update();
@@ -401,26 +401,26 @@ namespace InsideVALVITRA
                 idx+=4;
                 // Controller gains are stored times 1000 as 32-bit big-endian, e.g. Kp 0.25
                 // becomes 250, written as 00 00 00 FA. A negative gain gives no meaningful uint.
-                dummy = (uint)(magnet.U_Regler.Kp * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.U_Regler.Ki * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.U_Regler.Kd * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.U_Regler.Kc * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.U_Regler.Kp * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.U_Regler.Ki * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.U_Regler.Kd * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.U_Regler.Kc * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
                 // Min and Max are stored in tenths as 16 bits, high byte first.
                 EE_Magnet[idx++] = (byte)(((ushort)(magnet.U_Regler.Min * 10)>>8)& 0xff);
                 EE_Magnet[idx++] = (byte)((ushort)(magnet.U_Regler.Min * 10)& 0xff);
@@ -428,26 +428,26 @@ namespace InsideVALVITRA
                 EE_Magnet[idx++] = (byte)((ushort)(magnet.U_Regler.Max * 10)& 0xff);
                 // Two reserved bytes per controller block bring each record to exactly 64 bytes.
                 idx += 2;
-                dummy = (uint)(magnet.I_Regler.Kp * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.I_Regler.Ki * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.I_Regler.Kd * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
-                dummy = (uint)(magnet.I_Regler.Kc * 1000.0);
-                EE_Magnet[idx++] = (byte)((dummy >> 24) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 16) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 8) & 0xff);
-                EE_Magnet[idx++] = (byte)((dummy >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.I_Regler.Kp * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.I_Regler.Ki * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.I_Regler.Kd * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
+                verstaerkung = (uint)(magnet.I_Regler.Kc * 1000.0);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 24) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 16) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 8) & 0xff);
+                EE_Magnet[idx++] = (byte)((verstaerkung >> 0) & 0xff);
                 EE_Magnet[idx++] = (byte)((ushort)(magnet.I_Regler.Min * 10)>>8& 0xff);
                 EE_Magnet[idx++] = (byte)(((ushort)(magnet.I_Regler.Min * 10)& 0xff));
                 EE_Magnet[idx++] = (byte)(((ushort)(magnet.I_Regler.Max * 10)>>8)& 0xff);
