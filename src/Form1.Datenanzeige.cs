@@ -163,7 +163,7 @@ namespace InsideVALVITRA
 						tB_Magnetstrom.Text = magnet.Nennstrom.ToString();
 						tB_Uebererregungszeit.Text = magnet.Uebererregung.Zeit.ToString();
 						tB_Uebererregung.Text = magnet.Uebererregung.Prozent.ToString();
-						cB_Magnetumpolprogramm.SelectedIndex = (int)magnet.Umpolprogramm;
+						cB_Magnetumpolprogramm.SelectedIndex = magnet.Umpolprogramm;
 						cb_Vorzeichen.SelectedIndex = (int)magnet.Richtung;
 						cB_Spulenmaterial.SelectedIndex = (int)magnet.Spulenmaterial;
 						// This maps the stored permission onto a "do not calibrate" checkbox, so

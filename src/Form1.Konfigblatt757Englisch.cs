@@ -290,7 +290,7 @@ namespace InsideVALVITRA
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- HK Min ", f, Brushes.Black, rl+5,drucky);
 			// HK_Min is stored in hundredths of a percent. For example, 1250 prints as "12.50%".
-			g1.DrawString(((float)BasisEinstellungen.HK_Min/(float)100).ToString("0.00") + "%", f, Brushes.Black, rr,drucky);
+			g1.DrawString(((float)BasisEinstellungen.HK_Min/100).ToString("0.00") + "%", f, Brushes.Black, rr,drucky);
 			if( BasisEinstellungen.Zurueckregeln == ZUSTAND.AKTIV )
 			{
 				drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
@@ -533,82 +533,82 @@ namespace InsideVALVITRA
 			g1.DrawString("- 16", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   0   0   0", f, Brushes.Black, rr2+5,drucky);
 			// Table values are hundredths of a percent. For example, 10000 prints as "100.00%".
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1110
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 15", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   0   0   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1101
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 14", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   0   1   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1100
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 13", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   0   1   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1011
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 12", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   1   0   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1010
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 11", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   1   0   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1001
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 10", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   1   1   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 1000
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 9", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	0   1   1   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0111
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 8", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   0   0   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0110
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 7", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   0   0   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0101
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 6", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   0   1   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0100
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 5", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   0   1   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0011
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 4", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   1   0   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0010
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 3", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   1   0   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0001
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 2", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   1   1   0", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 			// Bit 0000
 			drucky += Convert.ToInt32(f.Size)/2 + Convert.ToInt32(f.Size);
 			g1.DrawString("- 1", f, Brushes.Black, rr2+5,drucky);
 			g1.DrawString("	1   1   1   1", f, Brushes.Black, rr2+5,drucky);
-			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/(float)100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
+			g1.DrawString(((float)Haftkraftstufe[oHKoffset++]/100).ToString("0.00")+"%", f, Brushes.Black, rr2+140,drucky);
 
 			f = new Font("Arial", 9, FontStyle.Bold);
 			drucky += Convert.ToInt32(f.Size)*3;

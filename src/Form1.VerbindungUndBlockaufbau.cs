@@ -196,7 +196,7 @@ namespace InsideVALVITRA
                     BasisEinstellungen.Netzfrequenz = Convert.ToInt16(tB_Netzfrequenz.Text);
                     BasisEinstellungen.Toleranz = Convert.ToInt16(tB_Netztoleranz.Text);
                     if (angeschlossenesGeraet == GERAETETYP.VALVITRA757)
-                        BasisEinstellungen.ToleranzHz = (int)(Convert.ToInt16(tB_NetzfrequenzToleranz.Text)>>2);
+                        BasisEinstellungen.ToleranzHz = Convert.ToInt16(tB_NetzfrequenzToleranz.Text)>>2;
                     else
                         BasisEinstellungen.ToleranzHz = Convert.ToInt16(tB_NetzfrequenzToleranz.Text);
                 }
@@ -274,9 +274,9 @@ namespace InsideVALVITRA
                 EE_Einstellungen[idx++] = SW_Freigabe2;
             }
             idx = 59;
-            EE_Einstellungen[idx++] = (byte)(byte)BasisEinstellungen.Funktion_OUT5_6;
-            EE_Einstellungen[idx++] = (byte)(byte)BasisEinstellungen.Funktion_IN5_8;
-            EE_Einstellungen[idx++] = (byte)(byte)BasisEinstellungen.Funktion_OUT1_4;
+            EE_Einstellungen[idx++] = (byte)BasisEinstellungen.Funktion_OUT5_6;
+            EE_Einstellungen[idx++] = (byte)BasisEinstellungen.Funktion_IN5_8;
+            EE_Einstellungen[idx++] = (byte)BasisEinstellungen.Funktion_OUT1_4;
             // Byte 62, bits 0..7: Freigabe, Abtippen, MAG_Dauersignal, USGn_plus_1_OK,
             // USGn_plus_1_MAG_OK, MAG_doppelt, DEMAG_doppelt, Kalib.
             EE_Einstellungen[idx] = (byte)((byte)BasisEinstellungen.Freigabe | ((byte)BasisEinstellungen.Abtippen<<1) | ((byte)BasisEinstellungen.MAG_Dauersignal<<2) | ((byte)BasisEinstellungen.USGn_plus_1_OK << 3) | ((byte)BasisEinstellungen.USGn_plus_1_MAG_OK << 4) | ((byte)BasisEinstellungen.MAG_doppelt << 5) | ((byte)BasisEinstellungen.DEMAG_doppelt << 6) | ((byte)BasisEinstellungen.Kalib << 7));
@@ -508,16 +508,16 @@ namespace InsideVALVITRA
                 zuweisenUmpolprogramm(i);
                 // Byte 0 of each record holds the low 4 bits of Abklingform.
                 EE_Umpolprogramm[idx] = 0;
-                if (((byte)(int)umpolprogramm.Abklingform & 0x01) == 0)
+                if (((byte)umpolprogramm.Abklingform & 0x01) == 0)
                     EE_Umpolprogramm[idx] &= 0xfe;
                 else EE_Umpolprogramm[idx] |= 0x01;
-                if (((byte)(int)umpolprogramm.Abklingform & 0x02) == 0)
+                if (((byte)umpolprogramm.Abklingform & 0x02) == 0)
                     EE_Umpolprogramm[idx] &= 0xfd;
                 else EE_Umpolprogramm[idx] |= 0x02;
-                if (((byte)(int)umpolprogramm.Abklingform & 0x04) == 0)
+                if (((byte)umpolprogramm.Abklingform & 0x04) == 0)
                     EE_Umpolprogramm[idx] &= 0xfb;
                 else EE_Umpolprogramm[idx] |= 0x04;
-                if (((byte)(int)umpolprogramm.Abklingform & 0x08) == 0)
+                if (((byte)umpolprogramm.Abklingform & 0x08) == 0)
                     EE_Umpolprogramm[idx] &= 0xf7;
                 else EE_Umpolprogramm[idx] |= 0x08;
                 idx++;
@@ -531,10 +531,10 @@ namespace InsideVALVITRA
                 if (umpolprogramm.Bez_auf_HK)
                     EE_Umpolprogramm[idx] &= 0xfd;
                 else EE_Umpolprogramm[idx] |= 0x02;
-                if(((byte)(int)umpolprogramm.Regelungsmodus & 0x01) == 0)
+                if(((byte)umpolprogramm.Regelungsmodus & 0x01) == 0)
                         EE_Umpolprogramm[idx] &=0xfb;
                 else EE_Umpolprogramm[idx] |= 0x04;
-                if(((byte)(int)umpolprogramm.Regelungsmodus & 0x02) == 0)
+                if(((byte)umpolprogramm.Regelungsmodus & 0x02) == 0)
                         EE_Umpolprogramm[idx] &=0xf7;
                 else EE_Umpolprogramm[idx] |= 0x08;
                 if (umpolprogramm.ImpL_gl_MagPulsD)
