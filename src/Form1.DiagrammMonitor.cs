@@ -16,7 +16,7 @@ namespace InsideVALVITRA
             double amax = 0.0, amin = 0.0;
             bool darfEinbrechen = false;
 
-                if (cB_UMP_Regelungsmodus.SelectedIndex == 2) //Strom
+                if ((REGELUNGSMODUS)cB_UMP_Regelungsmodus.SelectedIndex == REGELUNGSMODUS.STROMREGELUNG)
                 {
                     amax = magnet.Nennstrom;
                     amin = magnet.I_Regler.Min;
@@ -45,8 +45,6 @@ namespace InsideVALVITRA
             //------------------------------------------------------------------------------------------------------
 
             int deltaI = umpolprogramm.ImpulslaengeMax - umpolprogramm.ImpulslaengeMin;
-            int durchschnittI = (umpolprogramm.ImpulslaengeMax - umpolprogramm.ImpulslaengeMin) / 2 + umpolprogramm.ImpulslaengeMin;
-            long tges = umpolprogramm.AnzahlImpulse * (durchschnittI + umpolprogramm.Pausenzeit);
 
                 int cntDEMAG = 0, cntPause = 0;
                 Series DEMAG = new Series("DEMAG");
@@ -132,7 +130,7 @@ namespace InsideVALVITRA
 
                 chart_UMP.ChartAreas[0].AxisY.MajorGrid.Enabled = true;
 
-                if (cB_UMP_Regelungsmodus.SelectedIndex == 2)
+                if ((REGELUNGSMODUS)cB_UMP_Regelungsmodus.SelectedIndex == REGELUNGSMODUS.STROMREGELUNG)
                     chart_UMP.ChartAreas[0].AxisY.Title = "I/A";
                 else
                     chart_UMP.ChartAreas[0].AxisY.Title = "U/V";

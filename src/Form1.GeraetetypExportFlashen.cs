@@ -86,7 +86,6 @@ namespace InsideVALVITRA
 
                     index = cB_Fkt_Out5_6.SelectedIndex;
                     cB_Fkt_Out5_6.Items.Clear();
-                    cB_Fkt_Out5_6.Items.Clear();
                     cB_Fkt_Out5_6.Items.Insert(0, "MAG OK & DEMAG");
                     cB_Fkt_Out5_6.Items.Insert(1, "(Puls)MAG OK & DEMAG ENDE");
                     cB_Fkt_Out5_6.Items.Insert(2, "Fan");
@@ -169,7 +168,7 @@ namespace InsideVALVITRA
                 }
                 // This check runs on every call for a 757, not only when the generation changes.
                 // Input functions 0 to 2 lock the release, tipping and calibration settings.
-                if (cB_Fkt_IN5_8.SelectedIndex < 3)
+                if ((FKT_IN5_8)cB_Fkt_IN5_8.SelectedIndex < FKT_IN5_8.IN5_8_OHNE_FKT)
                 {
                     chB_Freigabe.Enabled = false;
                     chB_Abtippen.Enabled = false;
@@ -228,7 +227,6 @@ namespace InsideVALVITRA
 
             char SEPERATOR = ';';
 
-            string tmpName = L1.Name;
             string str = String.Empty;
             saveFileDialogCSV.Filter = "Tabelle (*.csv)|*.csv";
             saveFileDialogCSV.FileName = "VALVITRA_" + tB_Geraetenummer.Text.Trim() + ".csv";

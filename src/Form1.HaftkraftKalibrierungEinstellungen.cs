@@ -84,7 +84,6 @@ namespace InsideVALVITRA
             // This encoding runs even when parsing failed or the coarse group is hidden, so the
             // image is built from whatever Haftkraftstufe held before. Each 16-bit level is stored
             // big-endian, high byte first, at byte 2*n.
-            c = 0;
             for (i = 0; i < 256; i += 2)
             {
                 // Haftkraftstufe is indexed up to 127 here, although the form fills only the first
@@ -109,7 +108,7 @@ namespace InsideVALVITRA
         private void update_Kalibrierdaten()
         {
             UInt32 u32EE;
-            int u16EE;
+            int checksumme;
             int c;
 
             try
@@ -147,7 +146,6 @@ namespace InsideVALVITRA
             // from the input order above. Each block holds Null as a big-endian 16-bit value, then
             // MBE*1000 as a big-endian 32-bit value. For example, MBE 2.5 gives 2500 = 00 00 09
             // C4.
-            u32EE = 0;
             c = 0;
             // Only the low 16 bits of Null are kept, so a negative offset is stored in two's
             // complement, e.g. -5 gives FF FB.
@@ -236,16 +234,16 @@ namespace InsideVALVITRA
             EE_ADC[c] = (byte)(u32EE & 0xFF);
             c++;
 
-            u16EE = 0;
+            checksumme = 0;
             c = 0;
             for (; c < 256; c++)
             {
-                u16EE += EE_ADC[c];
+                checksumme += EE_ADC[c];
             }
             // The loop leaves c at 256, so the checksum lands in EE_ADC[256] as the low byte of
             // the sum of bytes 0..255, including the unused bytes after the six calibration
             // blocks.
-            EE_ADC[c] = (byte)(u16EE & 0xFF);
+            EE_ADC[c] = (byte)(checksumme & 0xFF);
         }
 
         private void update_tB_cB_Einstellungen()

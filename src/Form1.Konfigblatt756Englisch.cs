@@ -779,7 +779,7 @@ namespace InsideVALVITRA
             // The table comes from one of two halves of Haftkraftstufe. A magnet type with enum
             // value 0 reads entries 0 to 15, and any higher type reads entries 16 to 31. The array
             // must therefore hold at least 32 entries when the higher half is used.
-            if ((int)Magnet1.Magnetttyp >= 1) { hk_index = 16; }
+            if (Magnet1.Magnetttyp >= MAGNETTYP.ELEKTROPERMANENTMAGNET) { hk_index = 16; }
             f = new Font("Arial", 9, FontStyle.Regular);
             y_offset += Convert.ToInt32(f.Size) / 2 + Convert.ToInt32(f.Size);
             // Row labels count down from 16 while the HK bit pattern counts up from 0000. Row "16"

@@ -621,7 +621,7 @@ namespace InsideVALVITRA
             // The level table starts at index 0 when Magnet1's type has enum value 0, and at index
             // 16 for any other type. In that case Haftkraftstufe must hold at least 32 entries.
             // Only Magnet1's type picks the block, even when four magnets are configured.
-            if ((int)Magnet1.Magnetttyp >= 1)
+            if (Magnet1.Magnetttyp >= MAGNETTYP.ELEKTROPERMANENTMAGNET)
                 j = 16;
 
             f = new Font("Arial", 9, FontStyle.Regular);

@@ -522,7 +522,7 @@ namespace InsideVALVITRA
 			// Magnet1 has type value 0, and at index 16 otherwise. The array must therefore hold
 			// at least 32 entries.
 			int oHKoffset = 0;
-			if(Magnet1.Magnetttyp != 0)
+			if(Magnet1.Magnetttyp != MAGNETTYP.ELEKTROMAGNET)
 				oHKoffset = 16;
 			// Bit 1111
 			f = new Font("Arial", 9, FontStyle.Regular);

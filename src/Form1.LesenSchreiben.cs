@@ -217,7 +217,6 @@ namespace InsideVALVITRA
             pB_Einst.Visible = true;
             pB_Einst.Value = 0;
             pB_Einst.PerformStep();
-            int gelesen = 257;  // EEBasisdaten_Size + 1
             try
             {
                 // The port is opened on demand and closed again on both the success and the
@@ -234,7 +233,7 @@ namespace InsideVALVITRA
                 ComPort.Write("get_EEBasisdaten\r");
                 Thread.Sleep(250);
                 pB_Einst.PerformStep();
-                ComPort.Read(EE_Einstellungen, 0, gelesen);
+                ComPort.Read(EE_Einstellungen, 0, EE_Einstellungen.Length);
                 // Bytes beyond the block are discarded before closing.
                 ComPort.DiscardInBuffer();
                 ComPort.Close();
@@ -277,7 +276,6 @@ namespace InsideVALVITRA
             pB_Magnet.Visible = true;
             pB_Magnet.Value = 0;
             pB_Magnet.PerformStep();
-            int gelesen = 257;  // EEBasisdaten_Size + 1
             // Same exchange as for the settings, with the magnet command. On failure the magnet
             // read flag is also cleared.
             try
@@ -292,7 +290,7 @@ namespace InsideVALVITRA
                 ComPort.Write("get_EEMagnetdaten\r");
                 Thread.Sleep(250);
                 pB_Magnet.PerformStep();
-                ComPort.Read(EE_Magnet, 0, gelesen);
+                ComPort.Read(EE_Magnet, 0, EE_Magnet.Length);
                 ComPort.DiscardInBuffer();
                 ComPort.Close();
             }
@@ -331,7 +329,6 @@ namespace InsideVALVITRA
             pB_UMP.Visible = true;
             pB_UMP.Value = 0;
             pB_UMP.PerformStep();
-            int gelesen = 257;  // EEBasisdaten_Size + 1
             try
             {
                 if (!ComPort.IsOpen)
@@ -345,7 +342,7 @@ namespace InsideVALVITRA
                 ComPort.Write("get_EEUmpoldaten\r");
                 Thread.Sleep(100);
                 pB_UMP.PerformStep();
-                ComPort.Read(EE_Umpolprogramm, 0, gelesen);
+                ComPort.Read(EE_Umpolprogramm, 0, EE_Umpolprogramm.Length);
                 ComPort.DiscardInBuffer();
                 ComPort.Close();
             }
@@ -386,7 +383,6 @@ namespace InsideVALVITRA
         {
             pB_HK.Visible = true;
             pB_HK.Value = 0;
-            int gelesen = 257;
             try
             {
                 if (!ComPort.IsOpen)
@@ -399,7 +395,7 @@ namespace InsideVALVITRA
                 // The holding-force reply is read 300 ms after the command.
                 Thread.Sleep(300);
                 pB_HK.PerformStep();
-                ComPort.Read(EE_Haftkraft, 0, gelesen);
+                ComPort.Read(EE_Haftkraft, 0, EE_Haftkraft.Length);
                 ComPort.DiscardInBuffer();
                 ComPort.Close();
             }

@@ -96,7 +96,7 @@ namespace InsideVALVITRA
 
             try
             {
-                double d = Convert.ToDouble(tb.Text);
+                Convert.ToDouble(tb.Text);
             }
             catch (Exception ex)
             {
@@ -241,7 +241,7 @@ namespace InsideVALVITRA
             {
                 for (int i = 0; i < 256; i++)
                     EE_Einstellungen[i] = 0;
-                char[] code = "0123456789abcdef".ToCharArray();
+                char[] code;
 
                 // Pads to exactly 16 characters, so ToCharArray(0, 16) never runs short. Longer
                 // input is cut to 16. The padding also shows up in the text box.
@@ -257,7 +257,6 @@ namespace InsideVALVITRA
                     EE_Einstellungen[idx++] = (byte)code[i];
                 }
 
-                code = "0123456789abcdef".ToCharArray();
                 for (int i = tB_AuftragsnummerSet.Text.Length; i < 16; i++)
                 {
                     tB_AuftragsnummerSet.Text += " ";
